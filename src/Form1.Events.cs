@@ -54,10 +54,10 @@ namespace _15MinuteCountdownTimer
                 this.TextBox1.Text = Conversions.ToString(Conversions.ToDouble(TextBox1.Text) - Conversions.ToDouble("1"));
 
                 // End of timer 1:  Start Audio and Timer 2
-                if (Operators.CompareString(TextBox1.Text, "0", false) == 0)
+                if (Conversions.ToDouble(TextBox1.Text) <= 0.0)
                 {
-                    // Timer1 stops only when the text is exactly "0"; with 900 seconds and a 1000
-                    // ms interval that comes after about fifteen minutes.
+                    // Timer1 stops once the count is 0 or below (Start pressed again at 0); with
+                    // 900 seconds and a 1000 ms interval that comes after about fifteen minutes.
                     Timer1.Stop();
                     // TextBox2 starts at "1", so the alarm sounds on the first Timer2 tick, about
                     // one second after zero.

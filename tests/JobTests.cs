@@ -112,6 +112,13 @@ namespace _15MinuteCountdownTimer.Tests
             Assert.Equal("0", form.TextBox1.Text);
             Assert.False(form.Timer1.Enabled);
             Assert.True(form.Timer2.Enabled);
+
+            // Start again at 0, without Reset: the countdown still ends and the alarm starts.
+            form.Timer2.Stop();
+            form.Button1.PerformClick();
+            Raise(form.Timer1, "OnTick", EventArgs.Empty);
+            Assert.False(form.Timer1.Enabled);
+            Assert.True(form.Timer2.Enabled);
         }
 
         [Fact]
