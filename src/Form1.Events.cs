@@ -17,8 +17,7 @@ namespace _15MinuteCountdownTimer
             // A new speech object is created on each click and speaks before the timer starts, so
             // the first tick comes a little after the word.
             dynamic Sapi = Interaction.CreateObject("Sapi.Spvoice", "");
-            string text = "Start";
-            Sapi.Speak(ref text);
+            Sapi.Speak("Start");
             Timer1.Start();
         }
 
@@ -28,8 +27,7 @@ namespace _15MinuteCountdownTimer
         private void Button2_Click(object sender, EventArgs e)
         {
             dynamic Sapi = Interaction.CreateObject("Sapi.Spvoice", "");
-            string text = "Stop";
-            Sapi.Speak(ref text);
+            Sapi.Speak("Stop");
             Timer1.Stop();
         }
 
@@ -115,8 +113,7 @@ namespace _15MinuteCountdownTimer
             // countdown keeps going from 900.
             TextBox1.Text = "900";
             dynamic Sapi = Interaction.CreateObject("Sapi.Spvoice", "");
-            string text = "Reset";
-            Sapi.Speak(ref text);
+            Sapi.Speak("Reset");
         }
 
         /// <summary>

@@ -8,7 +8,7 @@ namespace SpVoice
     [ProgId("Sapi.Spvoice")]
     public class SpVoice
     {
-        public void Speak(ref string Text)
+        public void Speak(string Text)
         {
             Console.WriteLine(Text);
         }
