@@ -1,6 +1,5 @@
 using System;
 using System.Diagnostics;
-using System.IO;
 using System.Windows.Forms;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
@@ -49,7 +48,7 @@ namespace _15MinuteCountdownTimer
             checked
             {
                 // Decrement counter and display time left
-                this.TextBox1.Text = Conversions.ToString(Conversions.ToDouble(TextBox1.Text) - Conversions.ToDouble("1"));
+                this.TextBox1.Text = Conversions.ToString(Conversions.ToDouble(TextBox1.Text) - 1.0);
 
                 // End of timer 1:  Start Audio and Timer 2
                 if (Conversions.ToDouble(TextBox1.Text) <= 0.0)
@@ -80,16 +79,16 @@ namespace _15MinuteCountdownTimer
             checked
             {
                 // Decrement counter in background
-                this.TextBox2.Text = Conversions.ToString(Conversions.ToDouble(TextBox2.Text) - Conversions.ToDouble("1"));
+                this.TextBox2.Text = Conversions.ToString(Conversions.ToDouble(TextBox2.Text) - 1.0);
 
                 // End of timer 2: Play Audio and Reset the counter
                 if (Operators.CompareString(TextBox2.Text, "0", false) == 0)
                 {
                     // WaitToComplete blocks the UI thread, so the three plays run one after
                     // another and the form freezes until all finish.
-                    My.MyProject.Computer.Audio.Play((Stream)My.Resources.Resources.Randomize24, AudioPlayMode.WaitToComplete);
-                    My.MyProject.Computer.Audio.Play((Stream)My.Resources.Resources.Randomize24, AudioPlayMode.WaitToComplete);
-                    My.MyProject.Computer.Audio.Play((Stream)My.Resources.Resources.Randomize24, AudioPlayMode.WaitToComplete);
+                    My.MyProject.Computer.Audio.Play(My.Resources.Resources.Randomize24, AudioPlayMode.WaitToComplete);
+                    My.MyProject.Computer.Audio.Play(My.Resources.Resources.Randomize24, AudioPlayMode.WaitToComplete);
+                    My.MyProject.Computer.Audio.Play(My.Resources.Resources.Randomize24, AudioPlayMode.WaitToComplete);
                     Timer2.Stop();
                     // Putting "1" back lets the next countdown sound the alarm again.
                     TextBox2.Text = "1";
