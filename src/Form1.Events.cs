@@ -43,23 +43,19 @@ namespace _15MinuteCountdownTimer
         /// </summary>
         private void Timer1_Tick(object sender, EventArgs e)
         {
-            // The text box holds the count; a non-number in it throws, and checked makes overflow
-            // throw as well.
-            checked
-            {
-                // Decrement counter and display time left
-                this.TextBox1.Text = Conversions.ToString(Conversions.ToDouble(TextBox1.Text) - 1.0);
+            // The text box holds the count; a non-number in it throws.
+            // Decrement counter and display time left
+            this.TextBox1.Text = Conversions.ToString(Conversions.ToDouble(TextBox1.Text) - 1.0);
 
-                // End of timer 1:  Start Audio and Timer 2
-                if (Conversions.ToDouble(TextBox1.Text) <= 0.0)
-                {
-                    // Timer1 stops once the count is 0 or below (Start pressed again at 0); with
-                    // 900 seconds and a 1000 ms interval that comes after about fifteen minutes.
-                    Timer1.Stop();
-                    // TextBox2 starts at "1", so the alarm sounds on the first Timer2 tick, about
-                    // one second after zero.
-                    Timer2.Start();
-                }
+            // End of timer 1:  Start Audio and Timer 2
+            if (Conversions.ToDouble(TextBox1.Text) <= 0.0)
+            {
+                // Timer1 stops once the count is 0 or below (Start pressed again at 0); with
+                // 900 seconds and a 1000 ms interval that comes after about fifteen minutes.
+                Timer1.Stop();
+                // TextBox2 starts at "1", so the alarm sounds on the first Timer2 tick, about
+                // one second after zero.
+                Timer2.Start();
             }
         }
 
@@ -76,23 +72,20 @@ namespace _15MinuteCountdownTimer
         /// </summary>
         private void Timer2_Tick(object sender, EventArgs e)
         {
-            checked
-            {
-                // Decrement counter in background
-                this.TextBox2.Text = Conversions.ToString(Conversions.ToDouble(TextBox2.Text) - 1.0);
+            // Decrement counter in background
+            this.TextBox2.Text = Conversions.ToString(Conversions.ToDouble(TextBox2.Text) - 1.0);
 
-                // End of timer 2: Play Audio and Reset the counter
-                if (Operators.CompareString(TextBox2.Text, "0", false) == 0)
-                {
-                    // WaitToComplete blocks the UI thread, so the three plays run one after
-                    // another and the form freezes until all finish.
-                    My.MyProject.Computer.Audio.Play(My.Resources.Resources.Randomize24, AudioPlayMode.WaitToComplete);
-                    My.MyProject.Computer.Audio.Play(My.Resources.Resources.Randomize24, AudioPlayMode.WaitToComplete);
-                    My.MyProject.Computer.Audio.Play(My.Resources.Resources.Randomize24, AudioPlayMode.WaitToComplete);
-                    Timer2.Stop();
-                    // Putting "1" back lets the next countdown sound the alarm again.
-                    TextBox2.Text = "1";
-                }
+            // End of timer 2: Play Audio and Reset the counter
+            if (Operators.CompareString(TextBox2.Text, "0", false) == 0)
+            {
+                // WaitToComplete blocks the UI thread, so the three plays run one after
+                // another and the form freezes until all finish.
+                My.MyProject.Computer.Audio.Play(My.Resources.Resources.Randomize24, AudioPlayMode.WaitToComplete);
+                My.MyProject.Computer.Audio.Play(My.Resources.Resources.Randomize24, AudioPlayMode.WaitToComplete);
+                My.MyProject.Computer.Audio.Play(My.Resources.Resources.Randomize24, AudioPlayMode.WaitToComplete);
+                Timer2.Stop();
+                // Putting "1" back lets the next countdown sound the alarm again.
+                TextBox2.Text = "1";
             }
         }
 
