@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Diagnostics;
-using System.Runtime.CompilerServices;
 using System.Threading;
 using System.Windows.Forms;
 using Microsoft.VisualBasic.CompilerServices;
@@ -41,43 +40,40 @@ namespace _15MinuteCountdownTimer
         {
             checked
             {
-                List<WeakReference> obj = __ENCList;
                 bool lockTaken = false;
                 try
                 {
-                    Monitor.Enter(obj, ref lockTaken);
+                    Monitor.Enter(__ENCList, ref lockTaken);
                     // Dead entries are compacted only when the list is full, which avoids a pass
                     // on every add.
                     if (__ENCList.Count == __ENCList.Capacity)
                     {
-                        int num = 0;
-                        int num2 = __ENCList.Count - 1;
-                        // Live references are shifted down in place; num ends as the count of
-                        // survivors, for example 3 live out of 4 gives num = 3.
-                        for (int i = 0; i <= num2; i++)
+                        int liveCount = 0;
+                        int lastIndex = __ENCList.Count - 1;
+                        // Live references are shifted down in place.
+                        for (int i = 0; i <= lastIndex; i++)
                         {
-                            WeakReference weakReference = __ENCList[i];
-                            if (weakReference.IsAlive)
+                            if (__ENCList[i].IsAlive)
                             {
-                                if (i != num)
+                                if (i != liveCount)
                                 {
-                                    __ENCList[num] = __ENCList[i];
+                                    __ENCList[liveCount] = __ENCList[i];
                                 }
-                                num++;
+                                liveCount++;
                             }
                         }
                         // Everything after the survivors is dropped and capacity shrinks to match,
                         // so the next add grows the list again.
-                        __ENCList.RemoveRange(num, __ENCList.Count - num);
+                        __ENCList.RemoveRange(liveCount, __ENCList.Count - liveCount);
                         __ENCList.Capacity = __ENCList.Count;
                     }
-                    __ENCList.Add(new WeakReference(RuntimeHelpers.GetObjectValue(value)));
+                    __ENCList.Add(new WeakReference(value));
                 }
                 finally
                 {
                     if (lockTaken)
                     {
-                        Monitor.Exit(obj);
+                        Monitor.Exit(__ENCList);
                     }
                 }
             }
