@@ -3,7 +3,6 @@ using System.CodeDom.Compiler;
 using System.ComponentModel;
 using System.ComponentModel.Design;
 using System.Diagnostics;
-using System.Runtime.CompilerServices;
 using System.Threading;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.ApplicationServices;
@@ -21,7 +20,7 @@ namespace _15MinuteCountdownTimer.My
     {
         private static bool addedHandler;
 
-        private static object addedHandlerLockObject = RuntimeHelpers.GetObjectValue(new object());
+        private static object addedHandlerLockObject = new object();
 
         [DebuggerNonUserCode()]
         public MySettings()
@@ -45,12 +44,10 @@ namespace _15MinuteCountdownTimer.My
             {
                 if (!addedHandler)
                 {
-                    object value = RuntimeHelpers.GetObjectValue(addedHandlerLockObject);
-                    ObjectFlowControl.CheckForSyncLockOnValueType(value);
                     bool lockTaken = false;
                     try
                     {
-                        Monitor.Enter(value, ref lockTaken);
+                        Monitor.Enter(addedHandlerLockObject, ref lockTaken);
                         if (!addedHandler)
                         {
                             MyProject.Application.Shutdown += new ShutdownEventHandler(MySettings.AutoSaveSettings);
@@ -61,7 +58,7 @@ namespace _15MinuteCountdownTimer.My
                     {
                         if (lockTaken)
                         {
-                            Monitor.Exit(value);
+                            Monitor.Exit(addedHandlerLockObject);
                         }
                     }
                 }
