@@ -27,8 +27,7 @@ namespace _15MinuteCountdownTimer.My.Resources
             {
                 if (object.ReferenceEquals(resourceMan, null))
                 {
-                    string baseName = "_15MinuteCountdownTimer.Resources";
-                    resourceMan = new ResourceManager(baseName, typeof(Resources).Assembly);
+                    resourceMan = new ResourceManager("_15MinuteCountdownTimer.Resources", typeof(Resources).Assembly);
                 }
 
                 return resourceMan;
